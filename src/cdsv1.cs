@@ -34,7 +34,7 @@ namespace cdsv1Native
 
         string ctfFilePath= assembly.Location;
 
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        int lastDelimiter= ctfFilePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                     
         // Cuts the file name off the assembly path, leaving only its folder: "C:\app\cdsv1.dll"
         // becomes "C:\app". This folder is passed to the runtime along with the embedded package.
